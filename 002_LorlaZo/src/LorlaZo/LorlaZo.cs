@@ -27,7 +27,7 @@ namespace LorlaZo
         #region Fields
 
         private const string dllName = "MireVoMultiFactorAuthAllEncryption.dll";
-        private ServiceReference1.UserAuthenticationServiceSoapClient _brariNo = null;
+        private BrariNo.UserAuthenticationServiceSoapClient _brariNo = null;
         private static string TempUserName = string.Empty;
         #endregion Fields
 
@@ -164,7 +164,7 @@ namespace LorlaZo
             BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsNetworkAvailable() Calling resul:" + isNetworkAvailabble);
             if (isNetworkAvailabble)
             {
-                _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient();
+                _brariNo = new BrariNo.UserAuthenticationServiceSoapClient();
                 try
                 {
                     string[] splitDomainUserName = BrariNoLogging.SplitDomainUserName(domainUserName);
@@ -179,9 +179,9 @@ namespace LorlaZo
                         try
                         {
                             BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsNetworkAvailable() network is connected now call to service to check is network up or down" + isNetworkAvailabble);
-                            ServiceReference1.UserAuthenticationRequest userAuthenticationRequest = new ServiceReference1.UserAuthenticationRequest();
+                            BrariNo.UserAuthenticationRequest userAuthenticationRequest = new BrariNo.UserAuthenticationRequest();
 
-                            userAuthenticationRequest.User = new ServiceReference1.User
+                            userAuthenticationRequest.User = new BrariNo.User
                             {
                                 UserName = SetUserNameFormat(domainUserName)
                             };
@@ -537,7 +537,7 @@ namespace LorlaZo
 
             BrariNoLogging.CreateMireVoPwdResetLoggEntry("ValidateLocalUser() Target User Details UserName: " + userDetails.UserName);
 
-            ServiceReference1.UserAuthenticationRequest authServiceRequest = new ServiceReference1.UserAuthenticationRequest();
+            BrariNo.UserAuthenticationRequest authServiceRequest = new BrariNo.UserAuthenticationRequest();
 
             string endPoint = GetServiceEndPoint();
             BrariNoLogging.CreateMireVoPwdResetLoggEntry("ValidateLocalUser() Service UriAddress: " + endPoint);
@@ -545,7 +545,7 @@ namespace LorlaZo
             string userName = SetUserNameFormat(userDetails.UserName);
             string password = GetEncryptedPassword(userName, userDetails.UserPassword);
 
-            authServiceRequest.User = new ServiceReference1.User
+            authServiceRequest.User = new BrariNo.User
             {
                 UserName = userName,
                 Password = password
@@ -553,14 +553,14 @@ namespace LorlaZo
 
             if (endPoint.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
-                _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient(new BasicHttpsBinding(), address);
+                _brariNo = new BrariNo.UserAuthenticationServiceSoapClient(new BasicHttpsBinding(), address);
             }
             else
             {
-                _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient(new BasicHttpBinding(), address);
+                _brariNo = new BrariNo.UserAuthenticationServiceSoapClient(new BasicHttpBinding(), address);
             }
 
-            ServiceReference1.UserAuthenticationResponse authServiceResponce = _brariNo.AuthenticateUserAcct(authServiceRequest);
+            BrariNo.UserAuthenticationResponse authServiceResponce = _brariNo.AuthenticateUserAcct(authServiceRequest);
 
             if (authServiceResponce == null)
             {
@@ -650,21 +650,21 @@ namespace LorlaZo
                 return serviceResponceDetails;
             }
 
-            ServiceReference1.UserAuthenticationRequest authServiceRequest = new ServiceReference1.UserAuthenticationRequest();
+            BrariNo.UserAuthenticationRequest authServiceRequest = new BrariNo.UserAuthenticationRequest();
             string userName = SetUserNameFormat(userDetails.UserName);
             string password = GetEncryptedPassword(userName, userDetails.UserPassword);
 
-            authServiceRequest.User = new ServiceReference1.User
+            authServiceRequest.User = new BrariNo.User
             {
                 UserName = userName,
                 Password = password,
                 SelectedTwoFactors = authenticationType
             };
 
-            _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient();
+            _brariNo = new BrariNo.UserAuthenticationServiceSoapClient();
             try
             {
-                ServiceReference1.UserAuthenticationResponse authServiceResponce = _brariNo.AuthenticateUserAcct(authServiceRequest);
+                BrariNo.UserAuthenticationResponse authServiceResponce = _brariNo.AuthenticateUserAcct(authServiceRequest);
                 if (authServiceResponce == null)
                 {
                     serviceResponceDetails.StatusCode = ((Int32)MireVoStatusCode.SERVICE_INTERNAL_ERROR_CODE).ToString(CultureInfo.InvariantCulture);
@@ -765,7 +765,7 @@ namespace LorlaZo
         private ServiseResponseDetails ValidateLocalUserMultiFactorAuthentication(UserInputDetails userDetails)
         {
             ServiseResponseDetails serviceResponceDetails = new ServiseResponseDetails();
-            ServiceReference1.UserAuthenticationRequest authServiceRequest = new ServiceReference1.UserAuthenticationRequest();
+            BrariNo.UserAuthenticationRequest authServiceRequest = new BrariNo.UserAuthenticationRequest();
             if (userDetails == null)
             {
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("ValidateLocalUserMultiFactorAuthentication()-- userDetails Object is NULL");
@@ -794,12 +794,12 @@ namespace LorlaZo
             {
                 case MULTI_FACTOR_AUTH_TYPE.SECURITY_QUESTIONS:
                     authenticationType = "SecretQuestions";
-                    ServiceReference1.SecurityQuestion securityQuestion = new ServiceReference1.SecurityQuestion();
+                    BrariNo.SecurityQuestion securityQuestion = new BrariNo.SecurityQuestion();
                     securityQuestion.Question = userDetails.SecurityQuestion.UserQuestion;
                     securityQuestion.QuestionType = userDetails.SecurityQuestion.QuestionType;
                     securityQuestion.QuestionId = userDetails.SecurityQuestion.QuestionId;
                     securityQuestion.Answer = EncryptedAnswers(TempUserName, userDetails.SecurityQuestion.QuestionAnswer);
-                    ServiceReference1.SecurityQuestion[] questionList = { securityQuestion };
+                    BrariNo.SecurityQuestion[] questionList = { securityQuestion };
                     authServiceRequest.SecurityQuestions = questionList;
                     BrariNoLogging.CreateMireVoPwdResetLoggEntry("ValidateLocalUserMultiFactorAuthentication() Security Question Details. Question: " + securityQuestion.Question + ", QuestionType: " + securityQuestion.QuestionType); 
                     break;
@@ -822,7 +822,7 @@ namespace LorlaZo
             }
            
             string password = GetEncryptedPassword(TempUserName, userDetails.UserPassword);
-            authServiceRequest.User = new ServiceReference1.User
+            authServiceRequest.User = new BrariNo.User
             {
                 UserName = TempUserName,
                 Password = password,
@@ -830,10 +830,10 @@ namespace LorlaZo
             };
 
             authServiceRequest.UserAuthenticationToken = userDetails.UserAuthenticationToken;
-            _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient();
+            _brariNo = new BrariNo.UserAuthenticationServiceSoapClient();
             try
             {
-                ServiceReference1.UserAuthenticationResponse authServiceResponce = _brariNo.ValidateTwoFactorRequest(authServiceRequest);
+                BrariNo.UserAuthenticationResponse authServiceResponce = _brariNo.ValidateTwoFactorRequest(authServiceRequest);
 
                 if (authServiceResponce == null || authServiceResponce.ResponseStatus == null)
                 {
@@ -946,25 +946,25 @@ namespace LorlaZo
         public bool IsRegisteredUser(string serviceURL, string userName)
         {
             bool isRegistered = true;
-            ServiceReference1.UserAuthenticationRequest authServiceRequest = new ServiceReference1.UserAuthenticationRequest();
+            BrariNo.UserAuthenticationRequest authServiceRequest = new BrariNo.UserAuthenticationRequest();
 
             EndpointAddress address = new EndpointAddress(serviceURL);
 
-            authServiceRequest.User = new ServiceReference1.User
+            authServiceRequest.User = new BrariNo.User
             {
                 UserName = SetUserNameFormat(userName)
             };
 
             if (serviceURL.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
-                _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient(new BasicHttpsBinding(), address);
+                _brariNo = new BrariNo.UserAuthenticationServiceSoapClient(new BasicHttpsBinding(), address);
             }
             else
             {
-                _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient(new BasicHttpBinding(), address);
+                _brariNo = new BrariNo.UserAuthenticationServiceSoapClient(new BasicHttpBinding(), address);
             }
 
-            ServiceReference1.UserAuthenticationResponse authServiceResponce = _brariNo.CheckUserStatus(authServiceRequest);
+            BrariNo.UserAuthenticationResponse authServiceResponce = _brariNo.CheckUserStatus(authServiceRequest);
 
             if (authServiceResponce == null)
             {
@@ -996,25 +996,25 @@ namespace LorlaZo
         public bool IsUSBSupported(string serviceURL, string userName)
         {
             bool isUSBSupported = true;
-            ServiceReference1.UserAuthenticationRequest authServiceRequest = new ServiceReference1.UserAuthenticationRequest();
+            BrariNo.UserAuthenticationRequest authServiceRequest = new BrariNo.UserAuthenticationRequest();
 
             EndpointAddress address = new EndpointAddress(serviceURL);
 
-            authServiceRequest.UserDetails = new ServiceReference1.UserDetails
+            authServiceRequest.UserDetails = new BrariNo.UserDetails
             {
                 UserName = SetUserNameFormat(userName)
             };
 
             if (serviceURL.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
-                _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient(new BasicHttpsBinding(), address);
+                _brariNo = new BrariNo.UserAuthenticationServiceSoapClient(new BasicHttpsBinding(), address);
             }
             else
             {
-                _brariNo = new ServiceReference1.UserAuthenticationServiceSoapClient(new BasicHttpBinding(), address);
+                _brariNo = new BrariNo.UserAuthenticationServiceSoapClient(new BasicHttpBinding(), address);
             }
 
-            ServiceReference1.UserAuthenticationResponse authServiceResponce = _brariNo.GetCPVersionandUSBOption(authServiceRequest);
+            BrariNo.UserAuthenticationResponse authServiceResponce = _brariNo.GetCPVersionandUSBOption(authServiceRequest);
 
             if (authServiceResponce == null)
             {

@@ -48,40 +48,40 @@ namespace ServiceReference1 {
     public interface UserAuthenticationServiceSoap {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AuthenticateUserAcct", ReplyAction="*")]
-        AuthenticateUserAcctResponse AuthenticateUserAcct(AuthenticateUserAcctRequest request);
+        BrariNo.AuthenticateUserAcctResponse AuthenticateUserAcct(BrariNo.AuthenticateUserAcctRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AuthenticateUserAcct", ReplyAction="*")]
-        System.Threading.Tasks.Task<AuthenticateUserAcctResponse> AuthenticateUserAcctAsync(AuthenticateUserAcctRequest request);
+        System.Threading.Tasks.Task<BrariNo.AuthenticateUserAcctResponse> AuthenticateUserAcctAsync(BrariNo.AuthenticateUserAcctRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ValidateTwoFactorRequest", ReplyAction="*")]
-        ValidateTwoFactorRequestResponse ValidateTwoFactorRequest(ValidateTwoFactorRequestRequest request);
+        BrariNo.ValidateTwoFactorRequestResponse ValidateTwoFactorRequest(BrariNo.ValidateTwoFactorRequestRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ValidateTwoFactorRequest", ReplyAction="*")]
-        System.Threading.Tasks.Task<ValidateTwoFactorRequestResponse> ValidateTwoFactorRequestAsync(ValidateTwoFactorRequestRequest request);
+        System.Threading.Tasks.Task<BrariNo.ValidateTwoFactorRequestResponse> ValidateTwoFactorRequestAsync(BrariNo.ValidateTwoFactorRequestRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AddCPUserOffilineKeys", ReplyAction="*")]
-        AddCPUserOffilineKeysResponse AddCPUserOffilineKeys(AddCPUserOffilineKeysRequest request);
+        BrariNo.AddCPUserOffilineKeysResponse AddCPUserOffilineKeys(BrariNo.AddCPUserOffilineKeysRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AddCPUserOffilineKeys", ReplyAction="*")]
-        System.Threading.Tasks.Task<AddCPUserOffilineKeysResponse> AddCPUserOffilineKeysAsync(AddCPUserOffilineKeysRequest request);
+        System.Threading.Tasks.Task<BrariNo.AddCPUserOffilineKeysResponse> AddCPUserOffilineKeysAsync(BrariNo.AddCPUserOffilineKeysRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CheckUserStatus", ReplyAction="*")]
-        CheckUserStatusResponse CheckUserStatus(CheckUserStatusRequest request);
+        BrariNo.CheckUserStatusResponse CheckUserStatus(BrariNo.CheckUserStatusRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CheckUserStatus", ReplyAction="*")]
-        System.Threading.Tasks.Task<CheckUserStatusResponse> CheckUserStatusAsync(CheckUserStatusRequest request);
+        System.Threading.Tasks.Task<BrariNo.CheckUserStatusResponse> CheckUserStatusAsync(BrariNo.CheckUserStatusRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCPVersionandUSBOption", ReplyAction="*")]
-        GetCPVersionandUSBOptionResponse GetCPVersionandUSBOption(GetCPVersionandUSBOptionRequest request);
+        BrariNo.GetCPVersionandUSBOptionResponse GetCPVersionandUSBOption(BrariNo.GetCPVersionandUSBOptionRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCPVersionandUSBOption", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetCPVersionandUSBOptionResponse> GetCPVersionandUSBOptionAsync(GetCPVersionandUSBOptionRequest request);
+        System.Threading.Tasks.Task<BrariNo.GetCPVersionandUSBOptionResponse> GetCPVersionandUSBOptionAsync(BrariNo.GetCPVersionandUSBOptionRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCPUserOffilineKeyExpiry", ReplyAction="*")]
-        GetCPUserOffilineKeyExpiryResponse GetCPUserOffilineKeyExpiry(GetCPUserOffilineKeyExpiryRequest request);
+        BrariNo.GetCPUserOffilineKeyExpiryResponse GetCPUserOffilineKeyExpiry(BrariNo.GetCPUserOffilineKeyExpiryRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCPUserOffilineKeyExpiry", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetCPUserOffilineKeyExpiryResponse> GetCPUserOffilineKeyExpiryAsync(GetCPUserOffilineKeyExpiryRequest request);
+        System.Threading.Tasks.Task<BrariNo.GetCPUserOffilineKeyExpiryResponse> GetCPUserOffilineKeyExpiryAsync(BrariNo.GetCPUserOffilineKeyExpiryRequest request);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -112,151 +112,151 @@ namespace ServiceReference1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ServiceReference1.AuthenticateUserAcctResponse ServiceReference1.UserAuthenticationServiceSoap.AuthenticateUserAcct(ServiceReference1.AuthenticateUserAcctRequest request) {
+        BrariNo.AuthenticateUserAcctResponse ServiceReference1.UserAuthenticationServiceSoap.AuthenticateUserAcct(BrariNo.AuthenticateUserAcctRequest request) {
             return base.Channel.AuthenticateUserAcct(request);
         }
         
-        public ServiceReference1.UserAuthenticationResponse AuthenticateUserAcct(ServiceReference1.UserAuthenticationRequest userAuthRequest) {
-            ServiceReference1.AuthenticateUserAcctRequest inValue = new ServiceReference1.AuthenticateUserAcctRequest();
-            inValue.Body = new ServiceReference1.AuthenticateUserAcctRequestBody();
+        public BrariNo.UserAuthenticationResponse AuthenticateUserAcct(BrariNo.UserAuthenticationRequest userAuthRequest) {
+            BrariNo.AuthenticateUserAcctRequest inValue = new BrariNo.AuthenticateUserAcctRequest();
+            inValue.Body = new BrariNo.AuthenticateUserAcctRequestBody();
             inValue.Body.userAuthRequest = userAuthRequest;
-            ServiceReference1.AuthenticateUserAcctResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).AuthenticateUserAcct(inValue);
+            BrariNo.AuthenticateUserAcctResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).AuthenticateUserAcct(inValue);
             return retVal.Body.AuthenticateUserAcctResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ServiceReference1.AuthenticateUserAcctResponse> ServiceReference1.UserAuthenticationServiceSoap.AuthenticateUserAcctAsync(ServiceReference1.AuthenticateUserAcctRequest request) {
+        System.Threading.Tasks.Task<BrariNo.AuthenticateUserAcctResponse> ServiceReference1.UserAuthenticationServiceSoap.AuthenticateUserAcctAsync(BrariNo.AuthenticateUserAcctRequest request) {
             return base.Channel.AuthenticateUserAcctAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ServiceReference1.AuthenticateUserAcctResponse> AuthenticateUserAcctAsync(ServiceReference1.UserAuthenticationRequest userAuthRequest) {
-            ServiceReference1.AuthenticateUserAcctRequest inValue = new ServiceReference1.AuthenticateUserAcctRequest();
-            inValue.Body = new ServiceReference1.AuthenticateUserAcctRequestBody();
+        public System.Threading.Tasks.Task<BrariNo.AuthenticateUserAcctResponse> AuthenticateUserAcctAsync(BrariNo.UserAuthenticationRequest userAuthRequest) {
+            BrariNo.AuthenticateUserAcctRequest inValue = new BrariNo.AuthenticateUserAcctRequest();
+            inValue.Body = new BrariNo.AuthenticateUserAcctRequestBody();
             inValue.Body.userAuthRequest = userAuthRequest;
             return ((ServiceReference1.UserAuthenticationServiceSoap)(this)).AuthenticateUserAcctAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ServiceReference1.ValidateTwoFactorRequestResponse ServiceReference1.UserAuthenticationServiceSoap.ValidateTwoFactorRequest(ServiceReference1.ValidateTwoFactorRequestRequest request) {
+        BrariNo.ValidateTwoFactorRequestResponse ServiceReference1.UserAuthenticationServiceSoap.ValidateTwoFactorRequest(BrariNo.ValidateTwoFactorRequestRequest request) {
             return base.Channel.ValidateTwoFactorRequest(request);
         }
         
-        public ServiceReference1.UserAuthenticationResponse ValidateTwoFactorRequest(ServiceReference1.UserAuthenticationRequest userAuthRequest) {
-            ServiceReference1.ValidateTwoFactorRequestRequest inValue = new ServiceReference1.ValidateTwoFactorRequestRequest();
-            inValue.Body = new ServiceReference1.ValidateTwoFactorRequestRequestBody();
+        public BrariNo.UserAuthenticationResponse ValidateTwoFactorRequest(BrariNo.UserAuthenticationRequest userAuthRequest) {
+            BrariNo.ValidateTwoFactorRequestRequest inValue = new BrariNo.ValidateTwoFactorRequestRequest();
+            inValue.Body = new BrariNo.ValidateTwoFactorRequestRequestBody();
             inValue.Body.userAuthRequest = userAuthRequest;
-            ServiceReference1.ValidateTwoFactorRequestResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).ValidateTwoFactorRequest(inValue);
+            BrariNo.ValidateTwoFactorRequestResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).ValidateTwoFactorRequest(inValue);
             return retVal.Body.ValidateTwoFactorRequestResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ServiceReference1.ValidateTwoFactorRequestResponse> ServiceReference1.UserAuthenticationServiceSoap.ValidateTwoFactorRequestAsync(ServiceReference1.ValidateTwoFactorRequestRequest request) {
+        System.Threading.Tasks.Task<BrariNo.ValidateTwoFactorRequestResponse> ServiceReference1.UserAuthenticationServiceSoap.ValidateTwoFactorRequestAsync(BrariNo.ValidateTwoFactorRequestRequest request) {
             return base.Channel.ValidateTwoFactorRequestAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ServiceReference1.ValidateTwoFactorRequestResponse> ValidateTwoFactorRequestAsync(ServiceReference1.UserAuthenticationRequest userAuthRequest) {
-            ServiceReference1.ValidateTwoFactorRequestRequest inValue = new ServiceReference1.ValidateTwoFactorRequestRequest();
-            inValue.Body = new ServiceReference1.ValidateTwoFactorRequestRequestBody();
+        public System.Threading.Tasks.Task<BrariNo.ValidateTwoFactorRequestResponse> ValidateTwoFactorRequestAsync(BrariNo.UserAuthenticationRequest userAuthRequest) {
+            BrariNo.ValidateTwoFactorRequestRequest inValue = new BrariNo.ValidateTwoFactorRequestRequest();
+            inValue.Body = new BrariNo.ValidateTwoFactorRequestRequestBody();
             inValue.Body.userAuthRequest = userAuthRequest;
             return ((ServiceReference1.UserAuthenticationServiceSoap)(this)).ValidateTwoFactorRequestAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ServiceReference1.AddCPUserOffilineKeysResponse ServiceReference1.UserAuthenticationServiceSoap.AddCPUserOffilineKeys(ServiceReference1.AddCPUserOffilineKeysRequest request) {
+        BrariNo.AddCPUserOffilineKeysResponse ServiceReference1.UserAuthenticationServiceSoap.AddCPUserOffilineKeys(BrariNo.AddCPUserOffilineKeysRequest request) {
             return base.Channel.AddCPUserOffilineKeys(request);
         }
         
-        public ServiceReference1.UserAuthenticationResponse AddCPUserOffilineKeys(ServiceReference1.UserAuthenticationRequest userRequest) {
-            ServiceReference1.AddCPUserOffilineKeysRequest inValue = new ServiceReference1.AddCPUserOffilineKeysRequest();
-            inValue.Body = new ServiceReference1.AddCPUserOffilineKeysRequestBody();
+        public BrariNo.UserAuthenticationResponse AddCPUserOffilineKeys(BrariNo.UserAuthenticationRequest userRequest) {
+            BrariNo.AddCPUserOffilineKeysRequest inValue = new BrariNo.AddCPUserOffilineKeysRequest();
+            inValue.Body = new BrariNo.AddCPUserOffilineKeysRequestBody();
             inValue.Body.userRequest = userRequest;
-            ServiceReference1.AddCPUserOffilineKeysResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).AddCPUserOffilineKeys(inValue);
+            BrariNo.AddCPUserOffilineKeysResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).AddCPUserOffilineKeys(inValue);
             return retVal.Body.AddCPUserOffilineKeysResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ServiceReference1.AddCPUserOffilineKeysResponse> ServiceReference1.UserAuthenticationServiceSoap.AddCPUserOffilineKeysAsync(ServiceReference1.AddCPUserOffilineKeysRequest request) {
+        System.Threading.Tasks.Task<BrariNo.AddCPUserOffilineKeysResponse> ServiceReference1.UserAuthenticationServiceSoap.AddCPUserOffilineKeysAsync(BrariNo.AddCPUserOffilineKeysRequest request) {
             return base.Channel.AddCPUserOffilineKeysAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ServiceReference1.AddCPUserOffilineKeysResponse> AddCPUserOffilineKeysAsync(ServiceReference1.UserAuthenticationRequest userRequest) {
-            ServiceReference1.AddCPUserOffilineKeysRequest inValue = new ServiceReference1.AddCPUserOffilineKeysRequest();
-            inValue.Body = new ServiceReference1.AddCPUserOffilineKeysRequestBody();
+        public System.Threading.Tasks.Task<BrariNo.AddCPUserOffilineKeysResponse> AddCPUserOffilineKeysAsync(BrariNo.UserAuthenticationRequest userRequest) {
+            BrariNo.AddCPUserOffilineKeysRequest inValue = new BrariNo.AddCPUserOffilineKeysRequest();
+            inValue.Body = new BrariNo.AddCPUserOffilineKeysRequestBody();
             inValue.Body.userRequest = userRequest;
             return ((ServiceReference1.UserAuthenticationServiceSoap)(this)).AddCPUserOffilineKeysAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ServiceReference1.CheckUserStatusResponse ServiceReference1.UserAuthenticationServiceSoap.CheckUserStatus(ServiceReference1.CheckUserStatusRequest request) {
+        BrariNo.CheckUserStatusResponse ServiceReference1.UserAuthenticationServiceSoap.CheckUserStatus(BrariNo.CheckUserStatusRequest request) {
             return base.Channel.CheckUserStatus(request);
         }
         
-        public ServiceReference1.UserAuthenticationResponse CheckUserStatus(ServiceReference1.UserAuthenticationRequest userAuthRequest) {
-            ServiceReference1.CheckUserStatusRequest inValue = new ServiceReference1.CheckUserStatusRequest();
-            inValue.Body = new ServiceReference1.CheckUserStatusRequestBody();
+        public BrariNo.UserAuthenticationResponse CheckUserStatus(BrariNo.UserAuthenticationRequest userAuthRequest) {
+            BrariNo.CheckUserStatusRequest inValue = new BrariNo.CheckUserStatusRequest();
+            inValue.Body = new BrariNo.CheckUserStatusRequestBody();
             inValue.Body.userAuthRequest = userAuthRequest;
-            ServiceReference1.CheckUserStatusResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).CheckUserStatus(inValue);
+            BrariNo.CheckUserStatusResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).CheckUserStatus(inValue);
             return retVal.Body.CheckUserStatusResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ServiceReference1.CheckUserStatusResponse> ServiceReference1.UserAuthenticationServiceSoap.CheckUserStatusAsync(ServiceReference1.CheckUserStatusRequest request) {
+        System.Threading.Tasks.Task<BrariNo.CheckUserStatusResponse> ServiceReference1.UserAuthenticationServiceSoap.CheckUserStatusAsync(BrariNo.CheckUserStatusRequest request) {
             return base.Channel.CheckUserStatusAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ServiceReference1.CheckUserStatusResponse> CheckUserStatusAsync(ServiceReference1.UserAuthenticationRequest userAuthRequest) {
-            ServiceReference1.CheckUserStatusRequest inValue = new ServiceReference1.CheckUserStatusRequest();
-            inValue.Body = new ServiceReference1.CheckUserStatusRequestBody();
+        public System.Threading.Tasks.Task<BrariNo.CheckUserStatusResponse> CheckUserStatusAsync(BrariNo.UserAuthenticationRequest userAuthRequest) {
+            BrariNo.CheckUserStatusRequest inValue = new BrariNo.CheckUserStatusRequest();
+            inValue.Body = new BrariNo.CheckUserStatusRequestBody();
             inValue.Body.userAuthRequest = userAuthRequest;
             return ((ServiceReference1.UserAuthenticationServiceSoap)(this)).CheckUserStatusAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ServiceReference1.GetCPVersionandUSBOptionResponse ServiceReference1.UserAuthenticationServiceSoap.GetCPVersionandUSBOption(ServiceReference1.GetCPVersionandUSBOptionRequest request) {
+        BrariNo.GetCPVersionandUSBOptionResponse ServiceReference1.UserAuthenticationServiceSoap.GetCPVersionandUSBOption(BrariNo.GetCPVersionandUSBOptionRequest request) {
             return base.Channel.GetCPVersionandUSBOption(request);
         }
         
-        public ServiceReference1.UserAuthenticationResponse GetCPVersionandUSBOption(ServiceReference1.UserAuthenticationRequest userRequest) {
-            ServiceReference1.GetCPVersionandUSBOptionRequest inValue = new ServiceReference1.GetCPVersionandUSBOptionRequest();
-            inValue.Body = new ServiceReference1.GetCPVersionandUSBOptionRequestBody();
+        public BrariNo.UserAuthenticationResponse GetCPVersionandUSBOption(BrariNo.UserAuthenticationRequest userRequest) {
+            BrariNo.GetCPVersionandUSBOptionRequest inValue = new BrariNo.GetCPVersionandUSBOptionRequest();
+            inValue.Body = new BrariNo.GetCPVersionandUSBOptionRequestBody();
             inValue.Body.userRequest = userRequest;
-            ServiceReference1.GetCPVersionandUSBOptionResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).GetCPVersionandUSBOption(inValue);
+            BrariNo.GetCPVersionandUSBOptionResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).GetCPVersionandUSBOption(inValue);
             return retVal.Body.GetCPVersionandUSBOptionResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ServiceReference1.GetCPVersionandUSBOptionResponse> ServiceReference1.UserAuthenticationServiceSoap.GetCPVersionandUSBOptionAsync(ServiceReference1.GetCPVersionandUSBOptionRequest request) {
+        System.Threading.Tasks.Task<BrariNo.GetCPVersionandUSBOptionResponse> ServiceReference1.UserAuthenticationServiceSoap.GetCPVersionandUSBOptionAsync(BrariNo.GetCPVersionandUSBOptionRequest request) {
             return base.Channel.GetCPVersionandUSBOptionAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ServiceReference1.GetCPVersionandUSBOptionResponse> GetCPVersionandUSBOptionAsync(ServiceReference1.UserAuthenticationRequest userRequest) {
-            ServiceReference1.GetCPVersionandUSBOptionRequest inValue = new ServiceReference1.GetCPVersionandUSBOptionRequest();
-            inValue.Body = new ServiceReference1.GetCPVersionandUSBOptionRequestBody();
+        public System.Threading.Tasks.Task<BrariNo.GetCPVersionandUSBOptionResponse> GetCPVersionandUSBOptionAsync(BrariNo.UserAuthenticationRequest userRequest) {
+            BrariNo.GetCPVersionandUSBOptionRequest inValue = new BrariNo.GetCPVersionandUSBOptionRequest();
+            inValue.Body = new BrariNo.GetCPVersionandUSBOptionRequestBody();
             inValue.Body.userRequest = userRequest;
             return ((ServiceReference1.UserAuthenticationServiceSoap)(this)).GetCPVersionandUSBOptionAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ServiceReference1.GetCPUserOffilineKeyExpiryResponse ServiceReference1.UserAuthenticationServiceSoap.GetCPUserOffilineKeyExpiry(ServiceReference1.GetCPUserOffilineKeyExpiryRequest request) {
+        BrariNo.GetCPUserOffilineKeyExpiryResponse ServiceReference1.UserAuthenticationServiceSoap.GetCPUserOffilineKeyExpiry(BrariNo.GetCPUserOffilineKeyExpiryRequest request) {
             return base.Channel.GetCPUserOffilineKeyExpiry(request);
         }
         
-        public ServiceReference1.UserAuthenticationResponse GetCPUserOffilineKeyExpiry(ServiceReference1.UserAuthenticationRequest userRequest) {
-            ServiceReference1.GetCPUserOffilineKeyExpiryRequest inValue = new ServiceReference1.GetCPUserOffilineKeyExpiryRequest();
-            inValue.Body = new ServiceReference1.GetCPUserOffilineKeyExpiryRequestBody();
+        public BrariNo.UserAuthenticationResponse GetCPUserOffilineKeyExpiry(BrariNo.UserAuthenticationRequest userRequest) {
+            BrariNo.GetCPUserOffilineKeyExpiryRequest inValue = new BrariNo.GetCPUserOffilineKeyExpiryRequest();
+            inValue.Body = new BrariNo.GetCPUserOffilineKeyExpiryRequestBody();
             inValue.Body.userRequest = userRequest;
-            ServiceReference1.GetCPUserOffilineKeyExpiryResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).GetCPUserOffilineKeyExpiry(inValue);
+            BrariNo.GetCPUserOffilineKeyExpiryResponse retVal = ((ServiceReference1.UserAuthenticationServiceSoap)(this)).GetCPUserOffilineKeyExpiry(inValue);
             return retVal.Body.GetCPUserOffilineKeyExpiryResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ServiceReference1.GetCPUserOffilineKeyExpiryResponse> ServiceReference1.UserAuthenticationServiceSoap.GetCPUserOffilineKeyExpiryAsync(ServiceReference1.GetCPUserOffilineKeyExpiryRequest request) {
+        System.Threading.Tasks.Task<BrariNo.GetCPUserOffilineKeyExpiryResponse> ServiceReference1.UserAuthenticationServiceSoap.GetCPUserOffilineKeyExpiryAsync(BrariNo.GetCPUserOffilineKeyExpiryRequest request) {
             return base.Channel.GetCPUserOffilineKeyExpiryAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ServiceReference1.GetCPUserOffilineKeyExpiryResponse> GetCPUserOffilineKeyExpiryAsync(ServiceReference1.UserAuthenticationRequest userRequest) {
-            ServiceReference1.GetCPUserOffilineKeyExpiryRequest inValue = new ServiceReference1.GetCPUserOffilineKeyExpiryRequest();
-            inValue.Body = new ServiceReference1.GetCPUserOffilineKeyExpiryRequestBody();
+        public System.Threading.Tasks.Task<BrariNo.GetCPUserOffilineKeyExpiryResponse> GetCPUserOffilineKeyExpiryAsync(BrariNo.UserAuthenticationRequest userRequest) {
+            BrariNo.GetCPUserOffilineKeyExpiryRequest inValue = new BrariNo.GetCPUserOffilineKeyExpiryRequest();
+            inValue.Body = new BrariNo.GetCPUserOffilineKeyExpiryRequestBody();
             inValue.Body.userRequest = userRequest;
             return ((ServiceReference1.UserAuthenticationServiceSoap)(this)).GetCPUserOffilineKeyExpiryAsync(inValue);
         }
