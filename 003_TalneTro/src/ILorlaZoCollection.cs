@@ -9,47 +9,47 @@ namespace TalneTro {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ValidateUserAccount", ReplyAction="http://tempuri.org/ILorlaZo/ValidateUserAccountRespon" +
             "se")]
-        TalneTro.ServiseResponseDetails ValidateUserAccount(TalneTro.UserInputDetails userDetails);
+        LorlaZo.ServiseResponseDetails ValidateUserAccount(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ValidateUserAccount", ReplyAction="http://tempuri.org/ILorlaZo/ValidateUserAccountRespon" +
             "se")]
-        System.Threading.Tasks.Task<TalneTro.ServiseResponseDetails> ValidateUserAccountAsync(TalneTro.UserInputDetails userDetails);
+        System.Threading.Tasks.Task<LorlaZo.ServiseResponseDetails> ValidateUserAccountAsync(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/GetUserMultiFactorAuthentic" +
             "ationDetails", ReplyAction="http://tempuri.org/ILorlaZo/GetUserMultiFactorAuthenti" +
             "cationDetailsResponse")]
-        TalneTro.ServiseResponseDetails GetUserMultiFactorAuthenticationDetails(TalneTro.UserInputDetails userDetails);
+        LorlaZo.ServiseResponseDetails GetUserMultiFactorAuthenticationDetails(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/GetUserMultiFactorAuthentic" +
             "ationDetails", ReplyAction="http://tempuri.org/ILorlaZo/GetUserMultiFactorAuthenti" +
             "cationDetailsResponse")]
-        System.Threading.Tasks.Task<TalneTro.ServiseResponseDetails> GetUserMultiFactorAuthenticationDetailsAsync(TalneTro.UserInputDetails userDetails);
+        System.Threading.Tasks.Task<LorlaZo.ServiseResponseDetails> GetUserMultiFactorAuthenticationDetailsAsync(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ValidateUserMultiFactorAuthe" +
             "ntication", ReplyAction="http://tempuri.org/ILorlaZo/ValidateUserMultiFactorAuthe" +
             "nticationResponse")]
-        TalneTro.ServiseResponseDetails ValidateUserMultiFactorAuthentication(TalneTro.UserInputDetails userDetails);
+        LorlaZo.ServiseResponseDetails ValidateUserMultiFactorAuthentication(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ValidateUserMultiFactorAuthe" +
             "ntication", ReplyAction="http://tempuri.org/ILorlaZo/ValidateUserMultiFactorAuthe" +
             "nticationResponse")]
-        System.Threading.Tasks.Task<TalneTro.ServiseResponseDetails> ValidateUserMultiFactorAuthenticationAsync(TalneTro.UserInputDetails userDetails);
+        System.Threading.Tasks.Task<LorlaZo.ServiseResponseDetails> ValidateUserMultiFactorAuthenticationAsync(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ReadUnlockKeyFromUSB", ReplyAction="http://tempuri.org/ILorlaZo/ReadUnlockKeyFromUSBRespon" +
             "se")]
-        TalneTro.USBKeyReadingStatus ReadUnlockKeyFromUSB(string userName, string offlineDetails);
+        LorlaZo.USBKeyReadingStatus ReadUnlockKeyFromUSB(string userName, string offlineDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ReadUnlockKeyFromUSB", ReplyAction="http://tempuri.org/ILorlaZo/ReadUnlockKeyFromUSBRespon" +
             "se")]
-        System.Threading.Tasks.Task<TalneTro.USBKeyReadingStatus> ReadUnlockKeyFromUSBAsync(string userName, string offlineDetails);
+        System.Threading.Tasks.Task<LorlaZo.USBKeyReadingStatus> ReadUnlockKeyFromUSBAsync(string userName, string offlineDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/IsNetworkAvailable", ReplyAction="http://tempuri.org/ILorlaZo/IsNetworkAvailableRespo" +
             "nse")]
-        TalneTro.NetoworkAndUserRegistration IsNetworkAvailable(string domainUserName, string Password);
+        LorlaZo.NetoworkAndUserRegistration IsNetworkAvailable(string domainUserName, string Password);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/IsNetworkAvailable", ReplyAction="http://tempuri.org/ILorlaZo/IsNetworkAvailableRespo" +
             "nse")]
-        System.Threading.Tasks.Task<TalneTro.NetoworkAndUserRegistration> IsNetworkAvailableAsync(string domainUserName, string Password);
+        System.Threading.Tasks.Task<LorlaZo.NetoworkAndUserRegistration> IsNetworkAvailableAsync(string domainUserName, string Password);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/UpdateUserOfflineSupportCon" +
             "figurationSettings", ReplyAction="http://tempuri.org/ILorlaZo/UpdateUserOfflineSupp" +

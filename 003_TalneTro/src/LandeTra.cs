@@ -22,43 +22,43 @@ namespace TalneTro {
                 base(binding, remoteAddress) {
         }
         
-        public TalneTro.ServiseResponseDetails ValidateUserAccount(TalneTro.UserInputDetails userDetails) {
+        public LorlaZo.ServiseResponseDetails ValidateUserAccount(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.ValidateUserAccount(userDetails);
         }
         
-        public System.Threading.Tasks.Task<TalneTro.ServiseResponseDetails> ValidateUserAccountAsync(TalneTro.UserInputDetails userDetails) {
+        public System.Threading.Tasks.Task<LorlaZo.ServiseResponseDetails> ValidateUserAccountAsync(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.ValidateUserAccountAsync(userDetails);
         }
         
-        public TalneTro.ServiseResponseDetails GetUserMultiFactorAuthenticationDetails(TalneTro.UserInputDetails userDetails) {
+        public LorlaZo.ServiseResponseDetails GetUserMultiFactorAuthenticationDetails(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.GetUserMultiFactorAuthenticationDetails(userDetails);
         }
         
-        public System.Threading.Tasks.Task<TalneTro.ServiseResponseDetails> GetUserMultiFactorAuthenticationDetailsAsync(TalneTro.UserInputDetails userDetails) {
+        public System.Threading.Tasks.Task<LorlaZo.ServiseResponseDetails> GetUserMultiFactorAuthenticationDetailsAsync(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.GetUserMultiFactorAuthenticationDetailsAsync(userDetails);
         }
         
-        public TalneTro.ServiseResponseDetails ValidateUserMultiFactorAuthentication(TalneTro.UserInputDetails userDetails) {
+        public LorlaZo.ServiseResponseDetails ValidateUserMultiFactorAuthentication(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.ValidateUserMultiFactorAuthentication(userDetails);
         }
         
-        public System.Threading.Tasks.Task<TalneTro.ServiseResponseDetails> ValidateUserMultiFactorAuthenticationAsync(TalneTro.UserInputDetails userDetails) {
+        public System.Threading.Tasks.Task<LorlaZo.ServiseResponseDetails> ValidateUserMultiFactorAuthenticationAsync(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.ValidateUserMultiFactorAuthenticationAsync(userDetails);
         }
         
-        public TalneTro.USBKeyReadingStatus ReadUnlockKeyFromUSB(string userName, string offlineDetails) {
+        public LorlaZo.USBKeyReadingStatus ReadUnlockKeyFromUSB(string userName, string offlineDetails) {
             return base.Channel.ReadUnlockKeyFromUSB(userName, offlineDetails);
         }
         
-        public System.Threading.Tasks.Task<TalneTro.USBKeyReadingStatus> ReadUnlockKeyFromUSBAsync(string userName, string offlineDetails) {
+        public System.Threading.Tasks.Task<LorlaZo.USBKeyReadingStatus> ReadUnlockKeyFromUSBAsync(string userName, string offlineDetails) {
             return base.Channel.ReadUnlockKeyFromUSBAsync(userName, offlineDetails);
         }
         
-        public TalneTro.NetoworkAndUserRegistration IsNetworkAvailable(string domainUserName, string Password) {
+        public LorlaZo.NetoworkAndUserRegistration IsNetworkAvailable(string domainUserName, string Password) {
             return base.Channel.IsNetworkAvailable(domainUserName, Password);
         }
         
-        public System.Threading.Tasks.Task<TalneTro.NetoworkAndUserRegistration> IsNetworkAvailableAsync(string domainUserName, string Password) {
+        public System.Threading.Tasks.Task<LorlaZo.NetoworkAndUserRegistration> IsNetworkAvailableAsync(string domainUserName, string Password) {
             return base.Channel.IsNetworkAvailableAsync(domainUserName, Password);
         }
         
