@@ -9,8 +9,8 @@ namespace Security.Tests
         [Fact]
         public void ServiceOnItsConfiguredPortAnswersThroughTheProxy()
         {
-            int port = PriviNiaService.FreePort();
-            using (PriviNiaService service = new PriviNiaService(port).WaitUntilListening())
+            int port = ProgramUnderTest.FreePort();
+            using (ProgramUnderTest service = ProgramUnderTest.StartService(port))
             {
                 Assert.Equal(port, service.Port);
                 Assert.Equal("205", service.Connect().ReadUnlockKeyFromUSB("", "30;True").USBReadingStatus);
@@ -25,7 +25,7 @@ namespace Security.Tests
             int taken = ((IPEndPoint)holder.LocalEndpoint).Port;
             try
             {
-                using (PriviNiaService service = new PriviNiaService(taken).WaitUntilListening(notOn: taken))
+                using (ProgramUnderTest service = ProgramUnderTest.StartService(taken).WaitUntilListening(notOn: taken))
                 {
                     Assert.NotEqual(taken, service.Port);
                     Assert.Equal("205", service.Connect().ReadUnlockKeyFromUSB("", "30;True").USBReadingStatus);
