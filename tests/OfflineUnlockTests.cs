@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
+using LorlaZo;
+using Xunit;
+
+namespace Security.Tests
+{
+    /// <summary>
+    /// A USB disk folder, a secure location and a machine registry of the tests' own, and PriviNia
+    /// started with them. This test process uses the same ones.
+    /// </summary>
+    public sealed class OfflineServices : IDisposable
+    {
+        public OfflineServices()
+        {
+            Folder = Path.Combine(Path.GetTempPath(), "offline-" + Guid.NewGuid().ToString("N"));
+            Environment = new Dictionary<string, string>
+            {
+                ["MIREVO_USB_DISKS"] = Path.Combine(Folder, "usb"),
+                ["MIREVO_SECURE_LOCATION"] = Path.Combine(Folder, "secure"),
+                ["MONO_REGISTRY_PATH"] = Path.Combine(Folder, "registry")
+            };
+            foreach (KeyValuePair<string, string> variable in Environment)
+            {
+                System.Environment.SetEnvironmentVariable(variable.Key, variable.Value);
+            }
+            Service = ProgramUnderTest.StartService(ProgramUnderTest.FreePort(), environment: Environment);
+        }
+
+        internal string Folder { get; }
+
+        internal Dictionary<string, string> Environment { get; }
+
+        internal ProgramUnderTest Service { get; }
+
+        public void Dispose()
+        {
+            Service.Dispose();
+            Directory.Delete(Folder, true);
+        }
+    }
+
+    public class OfflineUnlockTests : IClassFixture<OfflineServices>
+    {
+        private readonly OfflineServices services;
+        private readonly string usb;
+        private readonly string user = Environment.UserName;
+
+        public OfflineUnlockTests(OfflineServices services)
+        {
+            this.services = services;
+            usb = services.Environment["MIREVO_USB_DISKS"];
+            Directory.CreateDirectory(usb);
+        }
+
+        [DllImport("MireVoMultiFactorAuthAllEncryption.dll")]
+        private static extern string GENERATE_NEW_UNLOCK_KEY();
+
+        [DllImport("MireVoMultiFactorAuthAllEncryption.dll")]
+        private static extern bool STORE_USER_UNLOCK_KEY_IN_SECURE_LOCATION();
+
+        private string KeyFile => Path.Combine(usb, "MireVoMultiFactorAuthSystemUnlockKey.txt");
+
+        private string StoredKey => Path.Combine(services.Environment["MIREVO_SECURE_LOCATION"], user + ".key");
+
+        /// <summary>
+        /// Stores a new key the way the tray does: on the disk, then in the secure location.
+        /// </summary>
+        private void StoreNewKey()
+        {
+            File.WriteAllText(KeyFile, GENERATE_NEW_UNLOCK_KEY() + System.Environment.NewLine);
+            Assert.True(STORE_USER_UNLOCK_KEY_IN_SECURE_LOCATION());
+        }
+
+        private string[] Read(string userName, string offlineDetails)
+        {
+            USBKeyReadingStatus status = services.Service.Connect().ReadUnlockKeyFromUSB(userName, offlineDetails);
+            bool attached = (bool)typeof(USBKeyReadingStatus).GetProperty("IsUSBAttached", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(status);
+            return new[] { status.USBReadingStatus, attached.ToString() };
+        }
+
+        [Fact]
+        public void StoredKeyOnTheDiskUnlocksByNameAndBySid()
+        {
+            StoreNewKey();
+            Assert.Equal(new[] { "206", "True" }, Read(user, "30;True"));
+            string uid = Regex.Match(File.ReadAllText("/proc/self/status"), @"Uid:\s+(\d+)").Groups[1].Value;
+            Assert.Equal(new[] { "206", "True" }, Read("S-1-5-21-1004336348-1177238915-682003330-" + uid, "30;True"));
+        }
+
+        [Fact]
+        public void WrongMissingOrDetachedDiskIsReported()
+        {
+            StoreNewKey();
+            File.WriteAllText(KeyFile, GENERATE_NEW_UNLOCK_KEY() + System.Environment.NewLine);
+            Assert.Equal(new[] { "12", "True" }, Read(user, "30;True"));
+            File.Delete(KeyFile);
+            Assert.Equal(new[] { "2", "True" }, Read(user, "30;True"));
+            Directory.Delete(usb);
+            Assert.Equal(new[] { "0", "False" }, Read(user, "30;True"));
+        }
+
+        [Fact]
+        public void UserWithoutStoredKeyIsReported()
+        {
+            Assert.Equal(new[] { "5", "True" }, Read("no-such-user", "30;True"));
+        }
+
+        [Theory]
+        [InlineData("", "30;True", "13")]
+        [InlineData("13-45-2026-25-61-00", "30;True", "13")]
+        [InlineData("now", "0;True", "13")]
+        [InlineData("now", "30;True", "206")]
+        [InlineData("40 days ago", "30;True", "13")]
+        public void KeyExpiresByItsDateAndTheConfiguredDays(string created, string offlineDetails, string expected)
+        {
+            StoreNewKey();
+            DateTime date = created == "now" ? DateTime.Now : DateTime.Now.AddDays(-40);
+            string[] parts = File.ReadAllText(StoredKey).Split('&');
+            File.WriteAllText(StoredKey, parts[0] + "&" + parts[1] + "&" + (created.Contains("now") || created.Contains("ago") ? date.ToString("MM-dd-yyyy-HH-mm-ss") : created));
+            Assert.Equal(expected, new LorlaZo.LorlaZo().ReadUnlockKeyFromUSB(user, offlineDetails).USBReadingStatus);
+        }
+
+        [Fact]
+        public void OfflineSettingIsStoredOnlyWhereTheInstallerMadeItsKey()
+        {
+            string key = Path.Combine(services.Environment["MONO_REGISTRY_PATH"], "LocalMachine", "software", "mirevoinc");
+            Assert.False(services.Service.Connect().UpdateUserOfflineSupportConfigurationSettings("30;True"));
+            Directory.CreateDirectory(key);
+            Assert.True(services.Service.Connect().UpdateUserOfflineSupportConfigurationSettings("15;False"));
+            Assert.Contains("15;False", File.ReadAllText(Path.Combine(key, "values.xml")));
+        }
+    }
+}
