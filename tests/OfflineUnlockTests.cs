@@ -10,50 +10,28 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>
-    /// A USB disk folder, a secure location and a machine registry of the tests' own, and PriviNia
-    /// started with them. This test process uses the same ones.
+    /// PriviNia started with the tests' USB disk folder, secure location and machine registry.
     /// </summary>
-    public sealed class OfflineServices : IDisposable
+    public sealed class OfflineService : IDisposable
     {
-        public OfflineServices()
-        {
-            Folder = Path.Combine(Path.GetTempPath(), "offline-" + Guid.NewGuid().ToString("N"));
-            Environment = new Dictionary<string, string>
-            {
-                ["MIREVO_USB_DISKS"] = Path.Combine(Folder, "usb"),
-                ["MIREVO_SECURE_LOCATION"] = Path.Combine(Folder, "secure"),
-                ["MONO_REGISTRY_PATH"] = Path.Combine(Folder, "registry")
-            };
-            foreach (KeyValuePair<string, string> variable in Environment)
-            {
-                System.Environment.SetEnvironmentVariable(variable.Key, variable.Value);
-            }
-            Service = ProgramUnderTest.StartService(ProgramUnderTest.FreePort(), environment: Environment);
-        }
-
-        internal string Folder { get; }
-
-        internal Dictionary<string, string> Environment { get; }
-
-        internal ProgramUnderTest Service { get; }
+        internal ProgramUnderTest Service { get; } = ProgramUnderTest.StartService(ProgramUnderTest.FreePort(), environment: TestEnvironment.Variables);
 
         public void Dispose()
         {
             Service.Dispose();
-            Directory.Delete(Folder, true);
         }
     }
 
-    public class OfflineUnlockTests : IClassFixture<OfflineServices>
+    [Collection("Offline")]
+    public class OfflineUnlockTests : IClassFixture<OfflineService>
     {
-        private readonly OfflineServices services;
-        private readonly string usb;
+        private readonly OfflineService services;
+        private readonly string usb = TestEnvironment.Usb;
         private readonly string user = Environment.UserName;
 
-        public OfflineUnlockTests(OfflineServices services)
+        public OfflineUnlockTests(OfflineService services)
         {
             this.services = services;
-            usb = services.Environment["MIREVO_USB_DISKS"];
             Directory.CreateDirectory(usb);
         }
 
@@ -63,9 +41,7 @@ namespace Security.Tests
         [DllImport("MireVoMultiFactorAuthAllEncryption.dll")]
         private static extern bool STORE_USER_UNLOCK_KEY_IN_SECURE_LOCATION();
 
-        private string KeyFile => Path.Combine(usb, "MireVoMultiFactorAuthSystemUnlockKey.txt");
-
-        private string StoredKey => Path.Combine(services.Environment["MIREVO_SECURE_LOCATION"], user + ".key");
+        private string KeyFile => TestEnvironment.UsbKeyFile;
 
         /// <summary>
         /// Stores a new key the way the tray does: on the disk, then in the secure location.
@@ -120,19 +96,18 @@ namespace Security.Tests
         {
             StoreNewKey();
             DateTime date = created == "now" ? DateTime.Now : DateTime.Now.AddDays(-40);
-            string[] parts = File.ReadAllText(StoredKey).Split('&');
-            File.WriteAllText(StoredKey, parts[0] + "&" + parts[1] + "&" + (created.Contains("now") || created.Contains("ago") ? date.ToString("MM-dd-yyyy-HH-mm-ss") : created));
+            TestEnvironment.SetStoredKeyDate(created.Contains("now") || created.Contains("ago") ? date.ToString("MM-dd-yyyy-HH-mm-ss") : created);
             Assert.Equal(expected, new LorlaZo.LorlaZo().ReadUnlockKeyFromUSB(user, offlineDetails).USBReadingStatus);
         }
 
         [Fact]
         public void OfflineSettingIsStoredOnlyWhereTheInstallerMadeItsKey()
         {
-            string key = Path.Combine(services.Environment["MONO_REGISTRY_PATH"], "LocalMachine", "software", "mirevoinc");
+            TestEnvironment.SetOfflineSetting(null);
             Assert.False(services.Service.Connect().UpdateUserOfflineSupportConfigurationSettings("30;True"));
-            Directory.CreateDirectory(key);
+            Directory.CreateDirectory(TestEnvironment.OfflineKey);
             Assert.True(services.Service.Connect().UpdateUserOfflineSupportConfigurationSettings("15;False"));
-            Assert.Contains("15;False", File.ReadAllText(Path.Combine(key, "values.xml")));
+            Assert.Contains("15;False", File.ReadAllText(Path.Combine(TestEnvironment.OfflineKey, "values.xml")));
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Linq;
 using System.Net;
-using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel.Configuration;
@@ -54,11 +53,26 @@ namespace ElmeDorMultiFactorAuthAllCPCommon
         }
 
         /// <summary>
-        /// True when no TCP listener holds the port.
+        /// True when no TCP listener holds the port: it can be bound. Off Windows, a connection
+        /// that is only waiting to close does not count (Mono's GetActiveTcpListeners counts it).
         /// </summary>
         public static bool IsPortAvailable(int port)
         {
-            return !IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(listener => listener.Port == port);
+            TcpListener listener = new TcpListener(IPAddress.Any, port);
+            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, Environment.OSVersion.Platform != PlatformID.Win32NT);
+            try
+            {
+                listener.Start();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace AldaVan
 
             // Values under one hour, including negatives, are shown as "0 hours"; a fractional
             // value of one or more is printed as is, so 1.5 appears as "1.5 hours".
-            string convertedHourIntoString = hoursRemaing >= 1 ? hoursRemaing.ToString() + " hours" : "0 hours";
+            string convertedHourIntoString = hoursRemaing >= 1 ? hoursRemaing.ToString() : "0";
 
             lblExpireMessage1.Text = String.Format(AldaVanResource.ResourceManager.GetString("UnlockKeyRemaingHours"), convertedHourIntoString);
             this.Name = AldaVanResource.ResourceManager.GetString("DialogBoxTitle");
@@ -113,7 +113,7 @@ namespace AldaVan
             new MireVoMultiFactorAuthAllKeyExpireDialog(daysRemaing, hoursRemaing).ShowDialog();
         }
 
-        private List<string> GetAttachedUSB()
+        internal static List<string> GetAttachedUSB()
         {
             List<string> usbList = new List<string>();
             DriveInfo[] m_Drives = DriveInfo.GetDrives();

@@ -45,39 +45,39 @@ namespace WelleTix {
     public interface UserAuthenticationServiceSoap {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AuthenticateUserAcct", ReplyAction="*")]
-        WelleTix.AuthenticateUserAcctResponse AuthenticateUserAcct(WelleTix.AuthenticateUserAcctRequest request);
+        BrariNo.AuthenticateUserAcctResponse AuthenticateUserAcct(BrariNo.AuthenticateUserAcctRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AuthenticateUserAcct", ReplyAction="*")]
-        System.Threading.Tasks.Task<WelleTix.AuthenticateUserAcctResponse> AuthenticateUserAcctAsync(WelleTix.AuthenticateUserAcctRequest request);
+        System.Threading.Tasks.Task<BrariNo.AuthenticateUserAcctResponse> AuthenticateUserAcctAsync(BrariNo.AuthenticateUserAcctRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ValidateTwoFactorRequest", ReplyAction="*")]
-        WelleTix.ValidateTwoFactorRequestResponse ValidateTwoFactorRequest(WelleTix.ValidateTwoFactorRequestRequest request);
+        BrariNo.ValidateTwoFactorRequestResponse ValidateTwoFactorRequest(BrariNo.ValidateTwoFactorRequestRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ValidateTwoFactorRequest", ReplyAction="*")]
-        System.Threading.Tasks.Task<WelleTix.ValidateTwoFactorRequestResponse> ValidateTwoFactorRequestAsync(WelleTix.ValidateTwoFactorRequestRequest request);
+        System.Threading.Tasks.Task<BrariNo.ValidateTwoFactorRequestResponse> ValidateTwoFactorRequestAsync(BrariNo.ValidateTwoFactorRequestRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AddCPUserOffilineKeys", ReplyAction="*")]
-        WelleTix.AddCPUserOffilineKeysResponse AddCPUserOffilineKeys(WelleTix.AddCPUserOffilineKeysRequest request);
+        BrariNo.AddCPUserOffilineKeysResponse AddCPUserOffilineKeys(BrariNo.AddCPUserOffilineKeysRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AddCPUserOffilineKeys", ReplyAction="*")]
-        System.Threading.Tasks.Task<WelleTix.AddCPUserOffilineKeysResponse> AddCPUserOffilineKeysAsync(WelleTix.AddCPUserOffilineKeysRequest request);
+        System.Threading.Tasks.Task<BrariNo.AddCPUserOffilineKeysResponse> AddCPUserOffilineKeysAsync(BrariNo.AddCPUserOffilineKeysRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CheckUserStatus", ReplyAction="*")]
-        WelleTix.CheckUserStatusResponse CheckUserStatus(WelleTix.CheckUserStatusRequest request);
+        BrariNo.CheckUserStatusResponse CheckUserStatus(BrariNo.CheckUserStatusRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CheckUserStatus", ReplyAction="*")]
-        System.Threading.Tasks.Task<WelleTix.CheckUserStatusResponse> CheckUserStatusAsync(WelleTix.CheckUserStatusRequest request);
+        System.Threading.Tasks.Task<BrariNo.CheckUserStatusResponse> CheckUserStatusAsync(BrariNo.CheckUserStatusRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCPVersionandUSBOption", ReplyAction="*")]
-        WelleTix.GetCPVersionandUSBOptionResponse GetCPVersionandUSBOption(WelleTix.GetCPVersionandUSBOptionRequest request);
+        BrariNo.GetCPVersionandUSBOptionResponse GetCPVersionandUSBOption(BrariNo.GetCPVersionandUSBOptionRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCPVersionandUSBOption", ReplyAction="*")]
-        System.Threading.Tasks.Task<WelleTix.GetCPVersionandUSBOptionResponse> GetCPVersionandUSBOptionAsync(WelleTix.GetCPVersionandUSBOptionRequest request);
+        System.Threading.Tasks.Task<BrariNo.GetCPVersionandUSBOptionResponse> GetCPVersionandUSBOptionAsync(BrariNo.GetCPVersionandUSBOptionRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCPUserOffilineKeyExpiry", ReplyAction="*")]
-        WelleTix.GetCPUserOffilineKeyExpiryResponse GetCPUserOffilineKeyExpiry(WelleTix.GetCPUserOffilineKeyExpiryRequest request);
+        BrariNo.GetCPUserOffilineKeyExpiryResponse GetCPUserOffilineKeyExpiry(BrariNo.GetCPUserOffilineKeyExpiryRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCPUserOffilineKeyExpiry", ReplyAction="*")]
-        System.Threading.Tasks.Task<WelleTix.GetCPUserOffilineKeyExpiryResponse> GetCPUserOffilineKeyExpiryAsync(WelleTix.GetCPUserOffilineKeyExpiryRequest request);
+        System.Threading.Tasks.Task<BrariNo.GetCPUserOffilineKeyExpiryResponse> GetCPUserOffilineKeyExpiryAsync(BrariNo.GetCPUserOffilineKeyExpiryRequest request);
     }
 }

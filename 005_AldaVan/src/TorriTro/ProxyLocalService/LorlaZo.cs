@@ -642,27 +642,27 @@ namespace TorriTro.ProxyLocalService {
                 base(binding, remoteAddress) {
         }
         
-        public ServiseResponseDetails ValidateUserAccount(UserInputDetails userDetails) {
+        public ServiseResponseDetails ValidateUserAccount(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.ValidateUserAccount(userDetails);
         }
         
-        public System.Threading.Tasks.Task<ServiseResponseDetails> ValidateUserAccountAsync(UserInputDetails userDetails) {
+        public System.Threading.Tasks.Task<ServiseResponseDetails> ValidateUserAccountAsync(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.ValidateUserAccountAsync(userDetails);
         }
         
-        public ServiseResponseDetails GetUserMultiFactorAuthenticationDetails(UserInputDetails userDetails) {
+        public ServiseResponseDetails GetUserMultiFactorAuthenticationDetails(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.GetUserMultiFactorAuthenticationDetails(userDetails);
         }
         
-        public System.Threading.Tasks.Task<ServiseResponseDetails> GetUserMultiFactorAuthenticationDetailsAsync(UserInputDetails userDetails) {
+        public System.Threading.Tasks.Task<ServiseResponseDetails> GetUserMultiFactorAuthenticationDetailsAsync(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.GetUserMultiFactorAuthenticationDetailsAsync(userDetails);
         }
         
-        public ServiseResponseDetails ValidateUserMultiFactorAuthentication(UserInputDetails userDetails) {
+        public ServiseResponseDetails ValidateUserMultiFactorAuthentication(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.ValidateUserMultiFactorAuthentication(userDetails);
         }
         
-        public System.Threading.Tasks.Task<ServiseResponseDetails> ValidateUserMultiFactorAuthenticationAsync(UserInputDetails userDetails) {
+        public System.Threading.Tasks.Task<ServiseResponseDetails> ValidateUserMultiFactorAuthenticationAsync(LorlaZo.UserInputDetails userDetails) {
             return base.Channel.ValidateUserMultiFactorAuthenticationAsync(userDetails);
         }
         

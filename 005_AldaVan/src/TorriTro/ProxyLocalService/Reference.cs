@@ -26,31 +26,31 @@ namespace TorriTro.ProxyLocalService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ValidateUserAccount", ReplyAction="http://tempuri.org/ILorlaZo/ValidateUserAccountRespons" +
             "e")]
-        TorriTro.ProxyLocalService.ServiseResponseDetails ValidateUserAccount(TorriTro.ProxyLocalService.UserInputDetails userDetails);
+        TorriTro.ProxyLocalService.ServiseResponseDetails ValidateUserAccount(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ValidateUserAccount", ReplyAction="http://tempuri.org/ILorlaZo/ValidateUserAccountRespons" +
             "e")]
-        System.Threading.Tasks.Task<TorriTro.ProxyLocalService.ServiseResponseDetails> ValidateUserAccountAsync(TorriTro.ProxyLocalService.UserInputDetails userDetails);
+        System.Threading.Tasks.Task<TorriTro.ProxyLocalService.ServiseResponseDetails> ValidateUserAccountAsync(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/GetUserMultiFactorAuthentic" +
             "ationDetails", ReplyAction="http://tempuri.org/ILorlaZo/GetUserMultiFactorAuthentic" +
             "ationDetailsResponse")]
-        TorriTro.ProxyLocalService.ServiseResponseDetails GetUserMultiFactorAuthenticationDetails(TorriTro.ProxyLocalService.UserInputDetails userDetails);
+        TorriTro.ProxyLocalService.ServiseResponseDetails GetUserMultiFactorAuthenticationDetails(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/GetUserMultiFactorAuthentic" +
             "ationDetails", ReplyAction="http://tempuri.org/ILorlaZo/GetUserMultiFactorAuthentic" +
             "ationDetailsResponse")]
-        System.Threading.Tasks.Task<TorriTro.ProxyLocalService.ServiseResponseDetails> GetUserMultiFactorAuthenticationDetailsAsync(TorriTro.ProxyLocalService.UserInputDetails userDetails);
+        System.Threading.Tasks.Task<TorriTro.ProxyLocalService.ServiseResponseDetails> GetUserMultiFactorAuthenticationDetailsAsync(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ValidateUserMultiFactorAu" +
             "thentication", ReplyAction="http://tempuri.org/ILorlaZo/ValidateUserMultiFactorAu" +
             "thenticationResponse")]
-        TorriTro.ProxyLocalService.ServiseResponseDetails ValidateUserMultiFactorAuthentication(TorriTro.ProxyLocalService.UserInputDetails userDetails);
+        TorriTro.ProxyLocalService.ServiseResponseDetails ValidateUserMultiFactorAuthentication(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ValidateUserMultiFactorAu" +
             "thentication", ReplyAction="http://tempuri.org/ILorlaZo/ValidateUserMultiFactorAu" +
             "thenticationResponse")]
-        System.Threading.Tasks.Task<TorriTro.ProxyLocalService.ServiseResponseDetails> ValidateUserMultiFactorAuthenticationAsync(TorriTro.ProxyLocalService.UserInputDetails userDetails);
+        System.Threading.Tasks.Task<TorriTro.ProxyLocalService.ServiseResponseDetails> ValidateUserMultiFactorAuthenticationAsync(LorlaZo.UserInputDetails userDetails);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILorlaZo/ReadUnlockKeyFromUSB", ReplyAction="http://tempuri.org/ILorlaZo/ReadUnlockKeyFromUSBRespo" +
             "nse")]
