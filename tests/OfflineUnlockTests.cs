@@ -1,9 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
+using AldaVan;
 using LorlaZo;
 using Xunit;
 
@@ -35,21 +34,14 @@ namespace Security.Tests
             Directory.CreateDirectory(usb);
         }
 
-        [DllImport("MireVoMultiFactorAuthAllEncryption.dll")]
-        private static extern string GENERATE_NEW_UNLOCK_KEY();
-
-        [DllImport("MireVoMultiFactorAuthAllEncryption.dll")]
-        private static extern bool STORE_USER_UNLOCK_KEY_IN_SECURE_LOCATION();
-
         private string KeyFile => TestEnvironment.UsbKeyFile;
 
         /// <summary>
-        /// Stores a new key the way the tray does: on the disk, then in the secure location.
+        /// Stores a new key through the tray: on the disk, then in the secure location.
         /// </summary>
         private void StoreNewKey()
         {
-            File.WriteAllText(KeyFile, GENERATE_NEW_UNLOCK_KEY() + System.Environment.NewLine);
-            Assert.True(STORE_USER_UNLOCK_KEY_IN_SECURE_LOCATION());
+            Assert.Equal(ENUM_USB_UNLOCK_KEY_STATUS.UNLOCK_KEY_CONFIGURED_SUCCESSFULLY, new MireVoMultiFactorAuthUSBAction().ConfigurUserUnlockKey(usb));
         }
 
         private string[] Read(string userName, string offlineDetails)
@@ -72,7 +64,7 @@ namespace Security.Tests
         public void WrongMissingOrDetachedDiskIsReported()
         {
             StoreNewKey();
-            File.WriteAllText(KeyFile, GENERATE_NEW_UNLOCK_KEY() + System.Environment.NewLine);
+            File.WriteAllText(KeyFile, NativeMethods.GENERATE_NEW_UNLOCK_KEY() + System.Environment.NewLine);
             Assert.Equal(new[] { "12", "True" }, Read(user, "30;True"));
             File.Delete(KeyFile);
             Assert.Equal(new[] { "2", "True" }, Read(user, "30;True"));
