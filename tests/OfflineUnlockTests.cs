@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -79,6 +80,7 @@ namespace Security.Tests
         }
 
         [Theory]
+        [InlineData(null, "30;True", "13")]
         [InlineData("", "30;True", "13")]
         [InlineData("13-45-2026-25-61-00", "30;True", "13")]
         [InlineData("now", "0;True", "13")]
@@ -88,8 +90,33 @@ namespace Security.Tests
         {
             StoreNewKey();
             DateTime date = created == "now" ? DateTime.Now : DateTime.Now.AddDays(-40);
-            TestEnvironment.SetStoredKeyDate(created.Contains("now") || created.Contains("ago") ? date.ToString("MM-dd-yyyy-HH-mm-ss") : created);
+            TestEnvironment.SetStoredKeyDate(created == "now" || created == "40 days ago" ? date.ToString("MM-dd-yyyy-HH-mm-ss") : created);
             Assert.Equal(expected, new LorlaZo.LorlaZo().ReadUnlockKeyFromUSB(user, offlineDetails).USBReadingStatus);
+        }
+
+        [Fact]
+        public void KeyDateIsReadMonthFirstUnderADayFirstCulture()
+        {
+            StoreNewKey();
+            DateTime created = DateTime.Now;
+            while (created.Day <= 12)
+            {
+                created = created.AddDays(-1);
+            }
+            TestEnvironment.SetStoredKeyDate(created.ToString("MM-dd-yyyy-HH-mm-ss"));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                Assert.Equal("206", new LorlaZo.LorlaZo().ReadUnlockKeyFromUSB(user, "30;True").USBReadingStatus);
+                MireVoMultiFactorAuthAllUserUnlockKeyDetails details = new MireVoMultiFactorAuthAllUserUnlockKeyDetails { IsOfflineSupportConfigured = true, KeyUpdationDays = 30 };
+                MireVoMultiFactorAuthAllUserUnlockKeyDetails.CalculateExpireDate(details);
+                Assert.False(details.IsUnlockKeyExpiredToday);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

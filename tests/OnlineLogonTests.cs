@@ -1,4 +1,6 @@
 using System;
+using System.ServiceModel;
+using BrariNo;
 using LorlaZo;
 using LandeTra = TalneTro.LandeTra;
 using MULTI_FACTOR_AUTH_TYPE = LorlaZo.MULTI_FACTOR_AUTH_TYPE;
@@ -26,6 +28,22 @@ namespace Security.Tests
             Service.Dispose();
             Cloud.Dispose();
         }
+    }
+
+    /// <summary>
+    /// A cloud service that answers each status call with a failure that carries no exception details.
+    /// </summary>
+    public class FailureWithoutDetails : CloudService.ICloudService
+    {
+        private static UserAuthenticationResponse Failure => new UserAuthenticationResponse { ResponseStatus = new ResponseStatus { StatusCode = "5001" } };
+
+        public AuthenticateUserAcctResponse AuthenticateUserAcct(AuthenticateUserAcctRequest request) => throw new NotSupportedException();
+
+        public ValidateTwoFactorRequestResponse ValidateTwoFactorRequest(ValidateTwoFactorRequestRequest request) => throw new NotSupportedException();
+
+        public CheckUserStatusResponse CheckUserStatus(CheckUserStatusRequest request) => new CheckUserStatusResponse(new CheckUserStatusResponseBody(Failure));
+
+        public GetCPVersionandUSBOptionResponse GetCPVersionandUSBOption(GetCPVersionandUSBOptionRequest request) => new GetCPVersionandUSBOptionResponse(new GetCPVersionandUSBOptionResponseBody(Failure));
     }
 
     public class OnlineLogonTests : IClassFixture<OnlineServices>
@@ -65,6 +83,7 @@ namespace Security.Tests
             ServiseResponseDetails details = proxy.GetUserMultiFactorAuthenticationDetails(Input(Alice, "Passw0rd!", MULTI_FACTOR_AUTH_TYPE.SECURITY_QUESTIONS));
             Assert.Equal("1000", details.StatusCode);
             Assert.Equal(new[] { "Name of your first pet?", "City where you were born?" }, details.UserSecurityQuestions.ConvertAll(q => q.UserQuestion));
+            Assert.Equal("1000", proxy.GetUserMultiFactorAuthenticationDetails(Input(@"corp\bob", "Secret#2", MULTI_FACTOR_AUTH_TYPE.SECURITY_QUESTIONS)).StatusCode);
 
             UserInputDetails answer = Input(Alice, "Passw0rd!", MULTI_FACTOR_AUTH_TYPE.SECURITY_QUESTIONS);
             answer.UserAuthenticationToken = details.UserAuthenticationToken;
@@ -123,6 +142,15 @@ namespace Security.Tests
             Assert.True(service.IsUSBSupported(services.Cloud.Address, Alice));
             Assert.False(service.IsRegisteredUser(services.Cloud.Address, @"corp\carol"));
             Assert.False(service.IsUSBSupported(services.Cloud.Address, @"corp\bob"));
+
+            string failingUrl = ProgramUnderTest.CloudUrlOn(ProgramUnderTest.FreePort());
+            using (ServiceHost failing = new ServiceHost(typeof(FailureWithoutDetails), new Uri(failingUrl)))
+            {
+                failing.AddServiceEndpoint(typeof(CloudService.ICloudService), new BasicHttpBinding(), string.Empty);
+                failing.Open();
+                Assert.False(service.IsRegisteredUser(failingUrl, Alice));
+                Assert.False(service.IsUSBSupported(failingUrl, Alice));
+            }
         }
     }
 }

@@ -58,12 +58,12 @@ namespace Security.Tests
         }
 
         /// <summary>
-        /// Rewrites the date on the stored key, as if the key were stored at that time.
+        /// Rewrites the date on the stored key, as if the key were stored at that time; null leaves it out.
         /// </summary>
         public static void SetStoredKeyDate(string created)
         {
             string[] parts = File.ReadAllText(StoredKey).Split('&');
-            File.WriteAllText(StoredKey, parts[0] + "&" + parts[1] + "&" + created);
+            File.WriteAllText(StoredKey, parts[0] + "&" + parts[1] + (created == null ? string.Empty : "&" + created));
         }
 
         /// <summary>

@@ -115,12 +115,11 @@ namespace LorlaZo
         /// </summary>
         public static string CreateLogStringForException(Exception ex, string targetFunction)
         {
-            // The InnerException label is written without any inner exception text following it.
             if (ex != null)
             {
                 return BrariNoConstantData.ExceptionDetails + BrariNoConstantData.FunctionName + targetFunction + ", "
                            + BrariNoConstantData.ExceptionMessage + ex.Message + ", "
-                           + BrariNoConstantData.InnereException + ", "
+                           + BrariNoConstantData.InnereException + ex.InnerException + ", "
                            + BrariNoConstantData.ExceptionStackTrack + ex.StackTrace;
             }
             // A null exception still produces a line naming the target function.

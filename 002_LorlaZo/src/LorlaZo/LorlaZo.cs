@@ -1,5 +1,6 @@
 using BrariNoFramework;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.NetworkInformation;
@@ -28,7 +29,7 @@ namespace LorlaZo
 
         private const string dllName = "MireVoMultiFactorAuthAllEncryption.dll";
         private BrariNo.UserAuthenticationServiceSoapClient _brariNo = null;
-        private static string TempUserName = string.Empty;
+        private static readonly ConcurrentDictionary<string, string> TempUserNames = new ConcurrentDictionary<string, string>();
         #endregion Fields
 
         #region Dll Signitures
@@ -210,7 +211,9 @@ namespace LorlaZo
                 }
                 finally
                 {
-                    if (_brariNo != null)
+                    if (_brariNo != null && _brariNo.State == CommunicationState.Faulted)
+                        _brariNo.Abort();
+                    else if (_brariNo != null)
                         ((IDisposable)_brariNo).Dispose();
                 }
             }
@@ -371,7 +374,7 @@ namespace LorlaZo
                     string[] keyBuffer = keyReadened.Split('&');
                     half = keyBuffer[0];
                     full = keyBuffer[1];
-                    created = keyBuffer[2]; // Date value added to file so it could be re-configured optionaly. 
+                    created = keyBuffer.Length > 2 ? keyBuffer[2] : string.Empty; // Date value added to file so it could be re-configured optionaly. 
                     created = created.Replace("\r\n", string.Empty);
                     if (half.Length == 64 && full.Length == 128)
                     {
@@ -416,7 +419,7 @@ namespace LorlaZo
                     string[] keyDate = keyCreatedDate.Split('-');
                     string convertKeyDate = keyDate[0] + "/" + keyDate[1] + "/" + keyDate[2] + " " + keyDate[3] + ":" + keyDate[4] + ":" + keyDate[5];
                     DateTime currentDate = DateTime.Now;
-                    if (DateTime.TryParse(convertKeyDate, out DateTime result))
+                    if (DateTime.TryParse(convertKeyDate, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime result))
                     {
                         var rdata = offlineDetails;
                         int configuredDaysCount = 0;
@@ -686,7 +689,7 @@ namespace LorlaZo
                     serviceResponceDetails.ServiceMessage = authServiceResponce.ResponseStatus.Message;
                     serviceResponceDetails.IsMultiFactorAuthExist = authServiceResponce.EnableTwoFactorAuthentication;
                     serviceResponceDetails.UserAuthenticationToken = authServiceResponce.UserAuthenticationToken;
-                    TempUserName = authServiceResponce.UserAuthDetails.UserName;
+                    TempUserNames[userName] = authServiceResponce.UserAuthDetails.UserName;
                     serviceResponceDetails.AvailableMultiFactorAuthOptions = new List<string> { authServiceResponce.UserAuthDetails.UserName};
 
                     if (userDetails.MultiFactorAuthType == MULTI_FACTOR_AUTH_TYPE.SECURITY_QUESTIONS)
@@ -752,7 +755,9 @@ namespace LorlaZo
             }
             finally
             {
-                if (_brariNo != null)
+                if (_brariNo != null && _brariNo.State == CommunicationState.Faulted)
+                    _brariNo.Abort();
+                else if (_brariNo != null)
                     ((IDisposable)_brariNo).Dispose();
             }
         }
@@ -790,6 +795,11 @@ namespace LorlaZo
             }
 
             string authenticationType = string.Empty;
+            string TempUserName;
+            if (!TempUserNames.TryGetValue(SetUserNameFormat(userDetails.UserName), out TempUserName))
+            {
+                TempUserName = string.Empty;
+            }
             switch (userDetails.MultiFactorAuthType)
             {
                 case MULTI_FACTOR_AUTH_TYPE.SECURITY_QUESTIONS:
@@ -869,7 +879,9 @@ namespace LorlaZo
             }
             finally
             {
-                if (_brariNo != null)
+                if (_brariNo != null && _brariNo.State == CommunicationState.Faulted)
+                    _brariNo.Abort();
+                else if (_brariNo != null)
                     ((IDisposable)_brariNo).Dispose();
             }
         }
@@ -979,10 +991,10 @@ namespace LorlaZo
             else if (authServiceResponce.ResponseStatus.StatusCode != "1000")
             {
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsRegisteredUser() Service Response is Fail");
+                isRegistered = false;
                 if (authServiceResponce.ResponseStatus.Exception != null)
                 {
                     BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsRegisteredUser() Service Response is Failed-- StatusCode:" + authServiceResponce.ResponseStatus.Exception.Code + ", Service Message:" + authServiceResponce.ResponseStatus.Exception.Description);
-                    isRegistered = false;
                 }
             }
             else if(!authServiceResponce.ResponseStatus.IsUserEnrolled)
@@ -1029,10 +1041,10 @@ namespace LorlaZo
             else if (authServiceResponce.ResponseStatus.StatusCode != "1000")
             {
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsUSBSupported() Service Response is Fail");
+                isUSBSupported = false;
                 if (authServiceResponce.ResponseStatus.Exception != null)
                 {
                     BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsUSBSupported() Service Response is Failed-- StatusCode:" + authServiceResponce.ResponseStatus.Exception.Code + ", Service Message:" + authServiceResponce.ResponseStatus.Exception.Description);
-                    isUSBSupported = false;
                 }
             }
             else if (!authServiceResponce.ResponseStatus.IsUSBDiscRequired)

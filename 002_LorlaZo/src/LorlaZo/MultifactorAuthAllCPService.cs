@@ -33,13 +33,8 @@ namespace LorlaZo
         USER_DIRECTORY_KEY_FILE_PATH_NOT_FOUND = 8,
         [EnumMember]
         USER_DIRECTORY_KEY_FOUND = 9,
-        /// <summary>
-        /// KEY_MATCHED shares the value 9 with USER_DIRECTORY_KEY_FOUND, so the two cannot be told
-        /// apart once cast to int or serialized. A received 9 maps back to a single name. Compare
-        /// these by number, not by name.
-        /// </summary>
         [EnumMember]
-        KEY_MATCHED = 9,
+        KEY_MATCHED = 14,
         [EnumMember]
         KEY_MACHED_SUCCESSFULLY = 10,
         [EnumMember]
@@ -112,19 +107,14 @@ namespace LorlaZo
         RESPONSE_STATUS_PROPERTY_NULL = 114,
         [EnumMember]
         USER_AUTHENTICATION_TOKEN_EMPTY = 115,
-        /// <summary>
-        /// USERNAME_PASSWORD_EMPTY shares 115 with USER_AUTHENTICATION_TOKEN_EMPTY. A caller
-        /// receiving 115 cannot tell which check failed, and a switch cannot list both as separate
-        /// cases.
-        /// </summary>
         [EnumMember]
-        USERNAME_PASSWORD_EMPTY = 115,
+        USERNAME_PASSWORD_EMPTY = 118,
         [EnumMember]
         MULTI_FACTOR_AUTH_NOT_SELECTED = 116,
         [EnumMember]
         USER_DETAILS_OBJECT_NULL = 117,
         /// <summary>
-        /// SUCCESS sits at 1000, apart from the 100-117 error range, so any other nonzero value
+        /// SUCCESS sits at 1000, apart from the 100-118 error range, so any other nonzero value
         /// signals a failure.
         /// </summary>
         [EnumMember]

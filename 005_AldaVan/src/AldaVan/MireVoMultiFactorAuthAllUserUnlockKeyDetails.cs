@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace AldaVan
 {
@@ -123,13 +124,13 @@ namespace AldaVan
                     {
                         string[] dateArray = keyArray[2].Split('-');
                         // Six fields such as "05-20-2024-14-30-00" become "05/20/2024 14:30:00",
-                        // which is parsed with the current culture. If there are fewer than six
+                        // which is parsed month first whatever the culture. If there are fewer than six
                         // fields, the index error is caught below and the key is treated as
                         // expired.
                         string date = dateArray[0] + "/" + dateArray[1] + "/" + dateArray[2] + " " + dateArray[3] + ":" + dateArray[4] + ":" + dateArray[5];
 
                         DateTime createdDate;
-                        if (DateTime.TryParse(date, out createdDate))
+                        if (DateTime.TryParse(date, CultureInfo.InvariantCulture, DateTimeStyles.None, out createdDate))
                         {
                             objUserUnlockKey.UnlockKeyCreatedDateTime = createdDate;
 
