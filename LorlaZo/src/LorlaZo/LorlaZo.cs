@@ -152,7 +152,7 @@ namespace LorlaZo
             else
             {
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("ReadUnlockKeyFromUSB() -- Problem in USB Key. PROBLEM: " + keyReadingFromUSBStatus.ToString());
-                bool isUSBAttached = ((Int32)keyReadingFromUSBStatus) != 0;
+                bool isUSBAttached = keyReadingFromUSBStatus != USB_KEY_READ_STATUS.USB_NOT_ATTACHED;
                 return new USBKeyReadingStatus(((Int32)keyReadingFromUSBStatus).ToString(CultureInfo.InvariantCulture), isUSBAttached);
             }
         }
@@ -574,12 +574,12 @@ namespace LorlaZo
 
             if (authServiceResponce.ResponseStatus == null)
             {
-                serviceResponceDetails.StatusCode = 114.ToString(CultureInfo.InvariantCulture);
+                serviceResponceDetails.StatusCode = ((Int32)TORTATIA_LOCAL_ERROR_CODE.RESPONSE_STATUS_PROPERTY_NULL).ToString(CultureInfo.InvariantCulture);
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("ValidateLocalUser() Service ResponseStatus is NULL");
                 return serviceResponceDetails;
             }
 
-            if (authServiceResponce.ResponseStatus.StatusCode == "1000")
+            if (authServiceResponce.ResponseStatus.StatusCode == BrariNoConstantData.Success)
             {
                 serviceResponceDetails = new ServiseResponseDetails();
                 serviceResponceDetails.StatusCode = authServiceResponce.ResponseStatus.StatusCode;
@@ -677,12 +677,12 @@ namespace LorlaZo
 
                 if (authServiceResponce.ResponseStatus == null)
                 {
-                    serviceResponceDetails.StatusCode = 114.ToString(CultureInfo.InvariantCulture);
+                    serviceResponceDetails.StatusCode = ((Int32)TORTATIA_LOCAL_ERROR_CODE.RESPONSE_STATUS_PROPERTY_NULL).ToString(CultureInfo.InvariantCulture);
                     BrariNoLogging.CreateMireVoPwdResetLoggEntry("GetLocalUserMultiFactorAuthenticationDetails()-- Service Response Status Code is Empty");
                     return serviceResponceDetails;
                 }
 
-                if (authServiceResponce.ResponseStatus.StatusCode == "1000")
+                if (authServiceResponce.ResponseStatus.StatusCode == BrariNoConstantData.Success)
                 {
                     serviceResponceDetails = new ServiseResponseDetails();
                     serviceResponceDetails.StatusCode = authServiceResponce.ResponseStatus.StatusCode;
@@ -852,7 +852,7 @@ namespace LorlaZo
                     return serviceResponceDetails;
                 }
 
-                if (authServiceResponce.ResponseStatus.StatusCode == "1000")
+                if (authServiceResponce.ResponseStatus.StatusCode == BrariNoConstantData.Success)
                 {
                     BrariNoLogging.CreateMireVoPwdResetLoggEntry("ValidateLocalUserMultiFactorAuthentication() Service Response is Success-- StatusCode: " + authServiceResponce.ResponseStatus.StatusCode + ", Message: " + authServiceResponce.ResponseStatus.Message);
                     serviceResponceDetails.StatusCode = authServiceResponce.ResponseStatus.StatusCode;
@@ -988,7 +988,7 @@ namespace LorlaZo
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsRegisteredUser() Service ResponseStatus is NULL");
                 isRegistered = false;
             }
-            else if (authServiceResponce.ResponseStatus.StatusCode != "1000")
+            else if (authServiceResponce.ResponseStatus.StatusCode != BrariNoConstantData.Success)
             {
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsRegisteredUser() Service Response is Fail");
                 isRegistered = false;
@@ -1038,7 +1038,7 @@ namespace LorlaZo
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsUSBSupported() Service ResponseStatus is NULL");
                 isUSBSupported = false;
             }
-            else if (authServiceResponce.ResponseStatus.StatusCode != "1000")
+            else if (authServiceResponce.ResponseStatus.StatusCode != BrariNoConstantData.Success)
             {
                 BrariNoLogging.CreateMireVoPwdResetLoggEntry("IsUSBSupported() Service Response is Fail");
                 isUSBSupported = false;
