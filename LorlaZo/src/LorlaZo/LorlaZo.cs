@@ -134,13 +134,11 @@ namespace LorlaZo
         {
             if (String.IsNullOrEmpty(userName))
             {
-                int userDirectoryPermissionProblemErrorCode = (Int32)MireVoStatusCode.USER_DIRECTORY_USER_NAME_IS_NOT_VALID_ERROR_CODE;
-                return new USBKeyReadingStatus(userDirectoryPermissionProblemErrorCode.ToString(CultureInfo.InvariantCulture), false);
+                int userNameNotValidErrorCode = (Int32)MireVoStatusCode.USER_DIRECTORY_USER_NAME_IS_NOT_VALID_ERROR_CODE;
+                return new USBKeyReadingStatus(userNameNotValidErrorCode.ToString(CultureInfo.InvariantCulture), false);
             }
 
             string fullKey = string.Empty;
-            string userUnlockKey = string.Empty;
-            string keyCreatedDate = string.Empty;
             USB_KEY_READ_STATUS keyReadingFromUSBStatus = IsUSBAttached(out fullKey, userName, offlineDetails);
             BrariNoLogging.CreateMireVoPwdResetLoggEntry("ReadUnlockKeyFromUSB() -- IsUSBAttached() Result: " + keyReadingFromUSBStatus.ToString());
             if (keyReadingFromUSBStatus == USB_KEY_READ_STATUS.KEY_MACHED_SUCCESSFULLY)
@@ -366,12 +364,12 @@ namespace LorlaZo
             string full = string.Empty;
             string created = string.Empty;
             USB_KEY_READ_STATUS returnObject = USB_KEY_READ_STATUS.FILE_NOT_EXIST_IN_USER_DIRECTORY;
-            string keyReadened = READ_USER_UNLOCK_KEY_FROM_SECURE_LOCATION(GetCurrentUserDetails(userName));
-            if (!string.IsNullOrEmpty(keyReadened))
+            string storedKey = READ_USER_UNLOCK_KEY_FROM_SECURE_LOCATION(GetCurrentUserDetails(userName));
+            if (!string.IsNullOrEmpty(storedKey))
             {
-                if (keyReadened.IndexOf('&') > 0)
+                if (storedKey.IndexOf('&') > 0)
                 {
-                    string[] keyBuffer = keyReadened.Split('&');
+                    string[] keyBuffer = storedKey.Split('&');
                     half = keyBuffer[0];
                     full = keyBuffer[1];
                     created = keyBuffer.Length > 2 ? keyBuffer[2] : string.Empty; // Date value added to file so it could be re-configured optionaly. 
@@ -399,7 +397,7 @@ namespace LorlaZo
                 halfKey = half;
                 fullKey = full;
                 keyCreatedDate = created;
-                BrariNoLogging.CreateMireVoPwdResetLoggEntry("GetActualUnlockKey()-- File Empty. -- STATUS: USB_KEY_READ_STATUS.USER_DIRECTORY_KEY_FILE_IS_EMPTY. FILE TEXT: " + keyReadened);
+                BrariNoLogging.CreateMireVoPwdResetLoggEntry("GetActualUnlockKey()-- File Empty. -- STATUS: USB_KEY_READ_STATUS.USER_DIRECTORY_KEY_FILE_IS_EMPTY. FILE TEXT: " + storedKey);
             }
 
             halfKey = half;
@@ -411,20 +409,18 @@ namespace LorlaZo
 
         private bool CalculateExpireDate(string keyCreatedDate, string offlineDetails)
         {
-            bool isKeyExpiredCalculationFailed = false;
+            bool isKeyExpired = false;
             if (!string.IsNullOrEmpty(keyCreatedDate))
             {
                 try
                 {
                     string[] keyDate = keyCreatedDate.Split('-');
                     string convertKeyDate = keyDate[0] + "/" + keyDate[1] + "/" + keyDate[2] + " " + keyDate[3] + ":" + keyDate[4] + ":" + keyDate[5];
-                    DateTime currentDate = DateTime.Now;
                     if (DateTime.TryParse(convertKeyDate, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime result))
                     {
-                        var rdata = offlineDetails;
                         int configuredDaysCount = 0;
                         
-                        var list = rdata.Split(';').ToList();
+                        var list = offlineDetails.Split(';').ToList();
                         if (list.Count == 2 && !int.TryParse(list[0], out configuredDaysCount))
                         {
                             configuredDaysCount = 0; 
@@ -432,37 +428,37 @@ namespace LorlaZo
                         
                         if(configuredDaysCount == 0)
                         {
-                            isKeyExpiredCalculationFailed = true;
-                            return isKeyExpiredCalculationFailed;
+                            isKeyExpired = true;
+                            return isKeyExpired;
                         }
 
-                        DateTime Date2 = result.AddDays(configuredDaysCount);
-                        TimeSpan ts = Date2.Subtract(DateTime.Now);
+                        DateTime expireDate = result.AddDays(configuredDaysCount);
+                        TimeSpan ts = expireDate.Subtract(DateTime.Now);
                         //takes the day difference
                         var days = ts.Days;
                         var totalHr = days * 24 + ts.Hours;
 
                         if (days > 0 || totalHr > 0)
                         {
-                            return isKeyExpiredCalculationFailed;
+                            return isKeyExpired;
                         }
                         else
                         {
-                            isKeyExpiredCalculationFailed = true;
-                            return isKeyExpiredCalculationFailed;
+                            isKeyExpired = true;
+                            return isKeyExpired;
                         }                        
                     }
-                    isKeyExpiredCalculationFailed = true;
-                    return isKeyExpiredCalculationFailed;
+                    isKeyExpired = true;
+                    return isKeyExpired;
                 }
                 catch
                 {
-                    isKeyExpiredCalculationFailed = true;
-                    return isKeyExpiredCalculationFailed;
+                    isKeyExpired = true;
+                    return isKeyExpired;
                 }
             }
-            isKeyExpiredCalculationFailed = true;
-            return isKeyExpiredCalculationFailed;
+            isKeyExpired = true;
+            return isKeyExpired;
 
         }
 
@@ -474,8 +470,8 @@ namespace LorlaZo
             try
             {
                 string strRegex = @"^S-\d-\d+-(\d+-){1,14}\d+$";
-                bool test = Regex.IsMatch(userSID, strRegex);
-                if (!test)
+                bool isSid = Regex.IsMatch(userSID, strRegex);
+                if (!isSid)
                     return userSID;
 
                 System.Text.StringBuilder name = new System.Text.StringBuilder();
@@ -906,8 +902,7 @@ namespace LorlaZo
         private string IpAddress()
         {
             // For Loopback
-            string ipAddr = "127.0.0.1";
-            return ipAddr;
+            return "127.0.0.1";
         }
 
         private string GetServiceEndPoint(String name = "UserAuthenticationServiceSoap")
@@ -917,7 +912,7 @@ namespace LorlaZo
             for (int i = 0; i < clientSection.Endpoints.Count; i++)
             {
                 if (clientSection.Endpoints[i].Name == name)
-                    return endpointAddress = clientSection.Endpoints[i].Address.ToString();
+                    return clientSection.Endpoints[i].Address.ToString();
             }
             return endpointAddress;
         }
