@@ -125,19 +125,19 @@ namespace Security.Tests
         [Fact]
         public void OfflineDetailsAreReadAsDaysAndFlag()
         {
-            MireVoMultiFactorAuthAllUserUnlockKeyDetails read = MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLIN_EDETAILS("30;True", null);
+            MireVoMultiFactorAuthAllUserUnlockKeyDetails read = MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLINE_DETAILS("30;True", null);
             Assert.Equal(30, read.KeyUpdationDays);
             Assert.True(read.IsOfflineSupportConfigured);
 
-            Assert.Same(read, MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLIN_EDETAILS("15", read));
+            Assert.Same(read, MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLINE_DETAILS("15", read));
             Assert.Equal(30, read.KeyUpdationDays);
 
-            MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLIN_EDETAILS("many;yes", read);
+            MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLINE_DETAILS("many;yes", read);
             Assert.Equal(0, read.KeyUpdationDays);
             Assert.False(read.IsOfflineSupportConfigured);
 
             read.IsOfflineSupportConfigured = true;
-            Assert.False(MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLIN_EDETAILS(string.Empty, read).IsOfflineSupportConfigured);
+            Assert.False(MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLINE_DETAILS(string.Empty, read).IsOfflineSupportConfigured);
         }
 
         [Theory]

@@ -31,7 +31,7 @@ namespace AldaVan
 
         internal static bool IsOfflineSupportEnabled()
         {
-            return MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLIN_EDETAILS(ReadOfflineDetails(), null).IsOfflineSupportConfigured;
+            return MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLINE_DETAILS(ReadOfflineDetails(), null).IsOfflineSupportConfigured;
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace AldaVan
             InitializeComponent();
             Assembly myAssembly = Assembly.GetExecutingAssembly();
             Stream streamReadIcon = myAssembly.GetManifestResourceStream("TorriTro.cp.ico");
-            Icon ciconIcon = new Icon(streamReadIcon);
-            this.Icon = ciconIcon;
+            this.Icon = new Icon(streamReadIcon);
 
             // Values under one hour, including negatives, are shown as "0 hours"; a fractional
             // value of one or more is printed as is, so 1.5 appears as "1.5 hours".
@@ -116,8 +115,8 @@ namespace AldaVan
         internal static List<string> GetAttachedUSB()
         {
             List<string> usbList = new List<string>();
-            DriveInfo[] m_Drives = DriveInfo.GetDrives();
-            foreach (DriveInfo driveInformation in m_Drives)
+            DriveInfo[] drives = DriveInfo.GetDrives();
+            foreach (DriveInfo driveInformation in drives)
             {
                 if (driveInformation.IsReady == true && driveInformation.DriveType == DriveType.Removable)
                 {

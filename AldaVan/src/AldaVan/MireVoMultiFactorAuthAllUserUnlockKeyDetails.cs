@@ -5,7 +5,7 @@ namespace AldaVan
 {
     /// <summary>
     /// Offline settings and key expiry figures for the current user; filled by
-    /// GET_USER_OFFLIN_EDETAILS and then CalculateExpireDate.
+    /// GET_USER_OFFLINE_DETAILS and then CalculateExpireDate.
     /// </summary>
     internal class MireVoMultiFactorAuthAllUserUnlockKeyDetails
     {
@@ -67,7 +67,7 @@ namespace AldaVan
         /// the object unchanged, and an empty string turns offline support off. A null object is
         /// replaced by a new one, which is returned.
         /// </summary>
-        internal static MireVoMultiFactorAuthAllUserUnlockKeyDetails GET_USER_OFFLIN_EDETAILS(string offlineDetails, MireVoMultiFactorAuthAllUserUnlockKeyDetails objUnlockKeyDetails)
+        internal static MireVoMultiFactorAuthAllUserUnlockKeyDetails GET_USER_OFFLINE_DETAILS(string offlineDetails, MireVoMultiFactorAuthAllUserUnlockKeyDetails objUnlockKeyDetails)
         {
             if (objUnlockKeyDetails == null)
             {
@@ -188,13 +188,13 @@ namespace AldaVan
         internal static bool IS_UNLOCK_KEY_STORE_INTO_REGISTRY()
         {
             // A stored value of "NO" counts as no key, the same as an empty one.
-            string uk = NativeMethods.READ_UNLOCK_KEY_FROM_SECURE_LOCATION();
-            if (string.IsNullOrEmpty(uk))
+            string storedKey = NativeMethods.READ_UNLOCK_KEY_FROM_SECURE_LOCATION();
+            if (string.IsNullOrEmpty(storedKey))
             {
                 return false;
             }
 
-            if (uk == "NO")
+            if (storedKey == "NO")
             {
                 return false;
             }

@@ -41,8 +41,7 @@ namespace AldaVan
             // The name must match the embedded resource exactly. If no resource matches, this
             // returns null and the Icon constructor throws, failing startup.
             Stream myStream = myAssembly.GetManifestResourceStream("TorriTro.cp.ico");
-            Icon iconVar = new Icon(myStream); 
-            trayIcon.Icon = iconVar;
+            trayIcon.Icon = new Icon(myStream);
            
             // Add menu to tray icon and show it.
             trayIcon.ContextMenu = trayMenu;

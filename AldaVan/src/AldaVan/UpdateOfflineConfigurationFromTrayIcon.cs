@@ -33,7 +33,7 @@ namespace AldaVan
             chkOfflineRequired.Text = AldaVanResource.ResourceManager.GetString("CheckBoxIsOfflineRequired");
             btnUpdate.Text = AldaVanResource.ResourceManager.GetString("ButtonUpdateText");
             btnClose.Text = AldaVanResource.ResourceManager.GetString("ButtonCloseText");
-            MireVoMultiFactorAuthAllUserUnlockKeyDetails current = MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLIN_EDETAILS(MireVoCommon.ReadOfflineDetails(), null);
+            MireVoMultiFactorAuthAllUserUnlockKeyDetails current = MireVoMultiFactorAuthAllUserUnlockKeyDetails.GET_USER_OFFLINE_DETAILS(MireVoCommon.ReadOfflineDetails(), null);
             txtDays.Text = current.KeyUpdationDays > 0 ? current.KeyUpdationDays.ToString() : string.Empty;
             chkOfflineRequired.Checked = current.IsOfflineSupportConfigured;
         }
